@@ -1,5 +1,3 @@
-using MachineManager.DialogLib;
-using MachineManager.WindowFaderLib;
 using MahApps.Metro.Controls;
 
 namespace MachineManager.DialogLib
