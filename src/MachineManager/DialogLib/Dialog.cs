@@ -29,8 +29,7 @@ namespace MachineManager.DialogLib
 
             // Keep this variable typed as DialogWindow so that DialogWindow's ShowDialog runs and
             // the owner gets dimmed.
-            var result = dialog.ShowDialog();
-            return result;
+            return dialog.ShowDialog();
         }
     }
 }
